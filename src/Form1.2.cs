@@ -8,6 +8,23 @@ namespace AvionicsInstrumentControlDemo
 {
     public partial class Form1 : System.Windows.Forms.Form
     {
+        /// <summary>
+        /// 必需的设计器变量。
+        /// </summary>
+        private IContainer components = null;
+
+        /// <summary>
+        /// 清理所有正在使用的资源。
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
         #region 窗体设计器生成的代码
         /// <summary>
         /// 设计器支持所需的方法 - 不要使用代码编辑器修改

@@ -1,6 +1,9 @@
 #region using
 
 using System;
+using System.Globalization;
+using System.Net;
+using System.Net.NetworkInformation;
 using System.Xml;
 using Microsoft.Win32;
 using System.Windows.Forms.DataVisualization.Charting;
@@ -21,6 +24,16 @@ namespace AvionicsInstrumentControlDemo
 
         private void Form1_MouseDown(object sender, MouseEventArgs e)
         {
+            // 按住左键拖动窗体：窗体跟随鼠标直到松开，不依赖sender，也不调用user32
+            if (e.Button != MouseButtons.Left) return;
+            Point mouseStart = Control.MousePosition;
+            Point formStart = Location;
+            while ((Control.MouseButtons & MouseButtons.Left) != 0)
+            {
+                Location = new Point(formStart.X + Control.MousePosition.X - mouseStart.X, formStart.Y + Control.MousePosition.Y - mouseStart.Y);
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
         }
         private void panel3_MouseDown(object sender, MouseEventArgs e)
         {
@@ -40,10 +53,32 @@ namespace AvionicsInstrumentControlDemo
         {
             Close();
         }
+        /// <summary>
+        /// Ends the serial link and the network service, so no thread keeps the process alive.
+        /// </summary>
+        private void Form1_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (sPort.IsOpen) closePort();      //关闭串口及接收线程
+            btnCloseServer_Click(sender, e);        //关闭网络服务及其线程
+        }
         #endregion
 
 
         #region 加载/初始操作
+        public Form1()
+        {
+            InitializeComponent();
+            // 未打开的串口，openPortBtn_Click先读取其IsOpen；打开时按所选端口重新创建
+            sPort = new System.IO.Ports.SerialPort();
+            dataDeal = new DataDeal(sPort);
+            getPortNames();
+            initChart();
+            initUnity();
+            timerRTInfo.Start();
+            timerChart1.Start();
+            timerPara.Start();
+            timerUnity.Start();
+        }
         //加载Unity
         AxUnityWebPlayerAXLib.AxUnityWebPlayer ax;//unity对象
         Thread sendToUnity;//向Unity线程发送信息
@@ -313,15 +348,7 @@ namespace AvionicsInstrumentControlDemo
             // The detail area starts at -180..180 in steps of 90. trackBar1_Scroll changes this
             // later.
             Euler_chart.ChartAreas[1].AxisY.ScaleView.Zoom(-180, 180);
-            // The detail area's X range follows the cursor selection in the overview area, with
-            // five grid steps across the selection. A selection from 100 to 600 gives steps of
-            // 100.
-            Euler_chart.ChartAreas[1].AxisX.Interval = (Euler_chart.ChartAreas[0].CursorX.SelectionEnd
-                - Euler_chart.ChartAreas[0].CursorX.SelectionStart) / 5;
-            Euler_chart.ChartAreas[1].AxisX.Maximum = Euler_chart.ChartAreas[0].CursorX.SelectionEnd;
-            Euler_chart.ChartAreas[1].AxisX.Minimum = Euler_chart.ChartAreas[0].CursorX.SelectionStart;
-            Euler_chart.ChartAreas[1].AxisX.ScaleView.Zoom(Euler_chart.ChartAreas[0].CursorX.SelectionStart,
-                Euler_chart.ChartAreas[0].CursorX.SelectionEnd);
+            Euler_chart_CursorPositionChanged(null, null);
             Euler_chart.Series[3].IsVisibleInLegend = false;
             Euler_chart.Series[5].IsVisibleInLegend = false;
             Euler_chart.Series[7].IsVisibleInLegend = false;
@@ -348,6 +375,20 @@ namespace AvionicsInstrumentControlDemo
             Position_Chart.Series[0].IsVisibleInLegend = false;
 
             #endregion
+        }
+        /// <summary>
+        /// The detail area's X range follows the cursor selection in the overview area, with
+        /// five grid steps across the selection. A selection from 100 to 600 gives steps of
+        /// 100. initChart calls it with null arguments.
+        /// </summary>
+        private void Euler_chart_CursorPositionChanged(object sender, CursorEventArgs e)
+        {
+            Euler_chart.ChartAreas[1].AxisX.Interval = (Euler_chart.ChartAreas[0].CursorX.SelectionEnd
+                - Euler_chart.ChartAreas[0].CursorX.SelectionStart) / 5;
+            Euler_chart.ChartAreas[1].AxisX.Maximum = Euler_chart.ChartAreas[0].CursorX.SelectionEnd;
+            Euler_chart.ChartAreas[1].AxisX.Minimum = Euler_chart.ChartAreas[0].CursorX.SelectionStart;
+            Euler_chart.ChartAreas[1].AxisX.ScaleView.Zoom(Euler_chart.ChartAreas[0].CursorX.SelectionStart,
+                Euler_chart.ChartAreas[0].CursorX.SelectionEnd);
         }
         /// <summary>
         /// Sets the right-hand Y axis to six steps of the track bar value, centred on
@@ -392,7 +433,646 @@ namespace AvionicsInstrumentControlDemo
                 if (isPortAlive || isNetConnected) isChartAlive = true;
             }
         }
+        /// <summary>
+        /// While the chart runs, adds one point to each checked series and its part twin, keeping
+        /// at most wholeChartMaxLength points, and the present position to the position chart.
+        /// </summary>
+        private void timerChart1_Tick(object sender, EventArgs e)
+        {
+            if (!isChartAlive) return;
+            float[] targets = { GlobalVariables.TargetPitch, GlobalVariables.TargetRoll, GlobalVariables.TargetGyroX, GlobalVariables.TargetGyroY };
+            addChartPoint(Yaw_checkBox, 2, GlobalVariables.RTYaw);
+            addChartPoint(Pitch_checkBox, 4, GlobalVariables.RTPitch);
+            addChartPoint(Roll_checkBox, 6, GlobalVariables.RTRoll);
+            addChartPoint(Height_checkBox, 8, GlobalVariables.RTHeightValue);
+            addChartPoint(Height_checkBox, 10, GlobalVariables.RTDeltaHeightValue);
+            addChartPoint(Customize_checkBox, 12, GlobalVariables.RTCustomizeData);
+            addChartPoint(Target_checkBox, 14, targets[Target_comboBox.SelectedIndex]);
+            Position_Chart.Series[0].Points.AddXY(GlobalVariables.PositionX, GlobalVariables.PositionY);
+        }
+        private void addChartPoint(CheckBox checkBox, int series, double value)
+        {
+            if (!checkBox.Checked) return;
+            for (int i = series; i <= series + 1; i++)       //总图与局部图各一点
+            {
+                Euler_chart.Series[i].Points.AddY(value);
+                if (Euler_chart.Series[i].Points.Count > wholeChartMaxLength) Euler_chart.Series[i].Points.RemoveAt(0);
+            }
+        }
+        /// <summary>
+        /// Moves the selection, keeping its width, so that it ends at the newest point.
+        /// </summary>
+        private void btnChartShowCurrent_Click(object sender, EventArgs e)
+        {
+            double width = Euler_chart.ChartAreas[0].CursorX.SelectionEnd - Euler_chart.ChartAreas[0].CursorX.SelectionStart;
+            int newest = 0;
+            foreach (Series series in Euler_chart.Series) newest = Math.Max(newest, series.Points.Count);
+            Euler_chart.ChartAreas[0].CursorX.SelectionEnd = newest;
+            Euler_chart.ChartAreas[0].CursorX.SelectionStart = newest - width;
+            Euler_chart_CursorPositionChanged(null, null);
+        }
+        private void btnClearData_Click(object sender, EventArgs e)
+        {
+            foreach (Series series in Euler_chart.Series) series.Points.Clear();
+            Position_Chart.Series[0].Points.Clear();
+        }
+        private void btnSavePic_Click(object sender, EventArgs e)
+        {
+            using (SaveFileDialog dialog = new SaveFileDialog { Filter = "PNG图片|*.png" })
+            {
+                if (dialog.ShowDialog() == DialogResult.OK) Euler_chart.SaveImage(dialog.FileName, ChartImageFormat.Png);
+            }
+        }
+        private void OffsetTrackBar_Scroll(object sender, EventArgs e)
+        {
+            trackBar1_Scroll(sender, e);        //两个滑块共同决定局部图Y轴
+        }
+        /// <summary>
+        /// The position area becomes CenterX..CenterX+SetX by CenterY..CenterY+SetY; a field that is
+        /// not a number is refused and nothing changes.
+        /// </summary>
+        private void SetAeraButton_Click(object sender, EventArgs e)
+        {
+            double centerX, centerY, setX, setY;
+            if (!double.TryParse(CenterX_textBox.Text, out centerX) || !double.TryParse(CenterY_textBox.Text, out centerY)
+                || !double.TryParse(SetX_TextBox.Text, out setX) || !double.TryParse(SetY_TextBox.Text, out setY))
+            {
+                MessageBox.Show("请输入数字！");
+                return;
+            }
+            Position_Chart.ChartAreas[0].AxisX.ScaleView.Zoom(centerX, centerX + setX);
+            Position_Chart.ChartAreas[0].AxisY.ScaleView.Zoom(centerY, centerY + setY);
+            centerPoint = new Point((int)centerX, (int)centerY);
+        }
 
+        #endregion
+
+        #region 网络操作
+
+        /// <summary>
+        /// The port the network service listens on, on every local address.
+        /// </summary>
+        private const int ServerPort = 6000;
+
+        private void radioPort_CheckedChanged(object sender, EventArgs e)
+        {
+            if (radioPort.Checked) GlobalVariables.comMode = GlobalVariables.ComMode.Port;
+        }
+        private void radioWiFi_CheckedChanged(object sender, EventArgs e)
+        {
+            if (radioWiFi.Checked) GlobalVariables.comMode = GlobalVariables.ComMode.WiFi;
+        }
+        private void btnStartServer_Click(object sender, EventArgs e)
+        {
+            if (server != null) return;     //服务已在运行
+            server = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
+            server.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, true);
+            server.Bind(new IPEndPoint(IPAddress.Any, ServerPort));
+            server.Listen(1);
+            tcpThread = new Thread(new ThreadStart(tcpAccept));
+            tcpThread.IsBackground = true;
+            tcpThread.Start();
+            string addresses = "";
+            foreach (NetworkInterface adapter in NetworkInterface.GetAllNetworkInterfaces())
+                foreach (UnicastIPAddressInformation address in adapter.GetIPProperties().UnicastAddresses)
+                    if (address.Address.AddressFamily == AddressFamily.InterNetwork) addresses += " " + address.Address;
+            richNetInfo.AppendText("\n网络服务已启动，端口：" + ServerPort + "\n本机地址：" + addresses);
+            labelWiFiInfo.Text = "等待飞控连接，端口：" + ServerPort;
+        }
+        /// <summary>
+        /// Runs on tcpThread: accepts the aircraft as client and reads from it on
+        /// newTcpClientThread until it disconnects, then waits for the next one. Closing the
+        /// server socket ends it.
+        /// </summary>
+        private void tcpAccept()
+        {
+            try
+            {
+                while (true)
+                {
+                    client = server.Accept();
+                    isNetConnected = true;
+                    isChartAlive = true;
+                    showNetInfo("飞控已连接：" + client.RemoteEndPoint);
+                    newTcpClientThread = new Thread(new ThreadStart(tcpReceive));
+                    newTcpClientThread.IsBackground = true;
+                    newTcpClientThread.Start();
+                    newTcpClientThread.Join();
+                }
+            }
+            catch (SocketException) { }
+            catch (ObjectDisposedException) { }
+        }
+        private void tcpReceive()
+        {
+            byte[] buffer = new byte[1024];
+            try
+            {
+                int n;
+                while ((n = client.Receive(buffer)) > 0)
+                {
+                    if (GlobalVariables.comMode == GlobalVariables.ComMode.WiFi) dataDeal.tcpDataDeal(buffer, n);
+                }
+            }
+            catch (SocketException) { }
+            catch (ObjectDisposedException) { }
+            isNetConnected = false;
+            isChartAlive = false;
+            showNetInfo("飞控已断开");
+        }
+        private void showNetInfo(string info)
+        {
+            try
+            {
+                BeginInvoke(new Action(() => { richNetInfo.AppendText("\n" + info); labelWiFiInfo.Text = info; }));
+            }
+            catch (InvalidOperationException) { }       //窗体已关闭
+        }
+        private void btnCloseServer_Click(object sender, EventArgs e)
+        {
+            if (server == null) return;     //服务未运行
+            server.Close();
+            if (client != null) client.Close();
+            tcpThread.Join();
+            server = null;
+            client = null;
+            isNetConnected = false;
+            richNetInfo.AppendText("\n网络服务已停止");
+        }
+        #endregion
+        #region 发送指令
+
+        /// <summary>
+        /// Sends 0x55, 0xAA, the type and each value as a 4-byte float in the byte order DataDeal
+        /// reads, over the serial port in Port mode or the aircraft's socket in WiFi mode. With no
+        /// link it says so and returns false.
+        /// </summary>
+        private bool sendFrame(byte type, params float[] values)
+        {
+            byte[] frame = new byte[3 + 4 * values.Length];
+            frame[0] = 0x55;
+            frame[1] = 0xAA;
+            frame[2] = type;
+            for (int i = 0; i < values.Length; i++) BitConverter.GetBytes(values[i]).CopyTo(frame, 3 + 4 * i);
+            try
+            {
+                if (GlobalVariables.comMode == GlobalVariables.ComMode.Port && sPort.IsOpen) sPort.Write(frame, 0, frame.Length);
+                else if (GlobalVariables.comMode == GlobalVariables.ComMode.WiFi && isNetConnected) client.Send(frame);
+                else
+                {
+                    toolStripStatusLabel.Text = "未连接飞控，指令未发送";
+                    return false;
+                }
+            }
+            catch (Exception)
+            {
+                toolStripStatusLabel.Text = "指令发送失败";
+                return false;
+            }
+            return true;
+        }
+        #endregion
+        #region 实时显示
+
+        /// <summary>
+        /// The scene object and method that take the attitude in the 3D view.
+        /// </summary>
+        private const string UnityObject = "Plane";
+        private const string UnityMethod = "SetAttitude";
+
+        private void timerRTInfo_Tick(object sender, EventArgs e)
+        {
+            eulerInstrument.SetAttitude(GlobalVariables.RTPitch, GlobalVariables.RTRoll);
+            heightInstrument.SetAltitude(GlobalVariables.RTHeightValue);
+            richboxRTInfo.Text = "飞行器当前信息：\n俯仰角：" + GlobalVariables.RTPitch.ToString("F2") + "\n横滚角：" + GlobalVariables.RTRoll.ToString("F2")
+                + "\n偏航角：" + GlobalVariables.RTYaw.ToString("F2") + "\n高度：" + GlobalVariables.RTHeightValue.ToString("F2")
+                + "\n电池电压：" + GlobalVariables.RTBatterVoltage.ToString("F2") + "V";
+            BatteryBar.Value = Math.Max(0, Math.Min(BatteryBar.Maximum, (int)GlobalVariables.RTBatterVoltage));
+            Battery_label.Text = GlobalVariables.RTBatterVoltage.ToString("F2") + "V";
+            PositionX_valuelabel.Text = "X: " + GlobalVariables.PositionX.ToString("F1");
+            PositionY_valuelabel.Text = "Y: " + GlobalVariables.PositionY.ToString("F1");
+            GyroX_label.Text = GlobalVariables.GyroX.ToString("F2");
+            GyroY_label.Text = GlobalVariables.GyroY.ToString("F2");
+            GyroZ_label.Text = GlobalVariables.GyroZ.ToString("F2");
+            AccX_label.Text = GlobalVariables.AccX.ToString("F2");
+            AccY_label.Text = GlobalVariables.AccY.ToString("F2");
+            AccZ_label.Text = GlobalVariables.AccZ.ToString("F2");
+            MagX_label.Text = GlobalVariables.MagX.ToString("F2");
+            MagY_label.Text = GlobalVariables.MagY.ToString("F2");
+            MagZ_label.Text = GlobalVariables.MagZ.ToString("F2");
+            if (magCorrecting)
+            {
+                widenMag(ref GlobalVariables.MagX_Min, ref GlobalVariables.MagX_Max, GlobalVariables.MagX, minMagXLabel, maxMagXLabel, "X");
+                widenMag(ref GlobalVariables.MagY_Min, ref GlobalVariables.MagY_Max, GlobalVariables.MagY, minMagYLabel, maxMagYLabel, "Y");
+                widenMag(ref GlobalVariables.MagZ_Min, ref GlobalVariables.MagZ_Max, GlobalVariables.MagZ, minMagZLabel, maxMagZLabel, "Z");
+            }
+            showRemote();
+            if (GlobalVariables.isWarning) toolStripStatusLabel.Text = "飞控报警！";
+            toolStripStatusLabel.ForeColor = GlobalVariables.isWarning ? Color.Red : Color.White;
+        }
+        private static void widenMag(ref short min, ref short max, float reading, Label minLabel, Label maxLabel, string axis)
+        {
+            min = Math.Min(min, (short)reading);
+            max = Math.Max(max, (short)reading);
+            minLabel.Text = axis + "_Min:" + min;
+            maxLabel.Text = axis + "_Max:" + max;
+        }
+        /// <summary>
+        /// The remote-control tab: each channel's value and its place in Min..Max on the bar of its
+        /// row, the limits widening while the remote control is being calibrated.
+        /// </summary>
+        private void showRemote()
+        {
+            showChannel(GlobalVariables.CH1, ref GlobalVariables.CH1Min, ref GlobalVariables.CH1Max, CH1_label, PitchProgressBar);
+            showChannel(GlobalVariables.CH2, ref GlobalVariables.CH2Min, ref GlobalVariables.CH2Max, CH2_label, RollProgressBar);
+            showChannel(GlobalVariables.CH3, ref GlobalVariables.CH3Min, ref GlobalVariables.CH3Max, CH3_label, AcceleratorProgressBar);
+            showChannel(GlobalVariables.CH4, ref GlobalVariables.CH4Min, ref GlobalVariables.CH4Max, CH4_label, YawProgressBar);
+            showChannel(GlobalVariables.CH5, ref GlobalVariables.CH5Min, ref GlobalVariables.CH5Max, CH5_label, FlightModeprogressBar);
+            showChannel(GlobalVariables.CH6, ref GlobalVariables.CH6Min, ref GlobalVariables.CH6Max, CH6_label, HeadingprogressBar);
+            showChannel(GlobalVariables.CH7, ref GlobalVariables.CH7Min, ref GlobalVariables.CH7Max, CH7_label, SafeprogressBar);
+        }
+        private static void showChannel(int value, ref int min, ref int max, Label label, ProgressBar bar)
+        {
+            if (GlobalVariables.remoteSetting)
+            {
+                min = Math.Min(min, value);
+                max = Math.Max(max, value);
+            }
+            label.Text = value.ToString();
+            bar.Value = max == min ? 0 : Math.Max(0, Math.Min(bar.Maximum, (value - min) * bar.Maximum / (max - min)));
+        }
+        private void timerUnity_Tick(object sender, EventArgs e)
+        {
+            ax.SendMessage(UnityObject, UnityMethod, GlobalVariables.RTPitch + "," + GlobalVariables.RTRoll + "," + GlobalVariables.RTYaw);
+        }
+        #endregion
+        #region PID参数
+
+        /// <summary>
+        /// The twelve loops in the order of their gain frames: loop i is written and read back as
+        /// type 0x02 + i. Each name is also the prefix of its gains in GlobalVariables
+        /// (Pitch_PPara) and of its labels (Pitch_P_label).
+        /// </summary>
+        private static readonly string[] loopNames = { "Pitch", "Roll", "ratePitch", "rateRoll", "Yaw", "rateYaw", "Height", "accHeight", "PositionX", "PositionY", "SpeedX", "SpeedY" };
+        private static readonly string[] gainTerms = { "P", "I", "D" };
+
+        private static float getGain(string loop, string term)
+        {
+            return (float)typeof(GlobalVariables).GetField(loop + "_" + term + "Para").GetValue(null);
+        }
+        private static void setGain(string loop, string term, float value)
+        {
+            typeof(GlobalVariables).GetField(loop + "_" + term + "Para").SetValue(null, value);
+        }
+        private void showGains(object loop, NumericUpDown p, NumericUpDown i, NumericUpDown d)
+        {
+            if (Array.IndexOf(loopNames, loop) < 0) return;
+            p.Value = (decimal)getGain((string)loop, "P");
+            i.Value = (decimal)getGain((string)loop, "I");
+            d.Value = (decimal)getGain((string)loop, "D");
+        }
+        private void sendGains(object loop, NumericUpDown p, NumericUpDown i, NumericUpDown d)
+        {
+            int index = Array.IndexOf(loopNames, loop);
+            if (index < 0)
+            {
+                toolStripStatusLabel.Text = "请先选择控制对象";
+                return;
+            }
+            sendFrame((byte)(0x02 + index), (float)p.Value, (float)i.Value, (float)d.Value);
+        }
+        private void domainPID_SelectedItemChanged(object sender, EventArgs e)
+        {
+            showGains(domainPID.SelectedItem, P_numericUpDown, I_numericUpDown, D_numericUpDown);
+        }
+        private void PositiondomainUpDown_SelectedItemChanged(object sender, EventArgs e)
+        {
+            showGains(PositiondomainUpDown.SelectedItem, PositionP_numericUpDown, PositionI_numericUpDown, PositionD_numericUpDown);
+        }
+        private void btnSetPID_Click(object sender, EventArgs e)
+        {
+            sendGains(domainPID.SelectedItem, P_numericUpDown, I_numericUpDown, D_numericUpDown);
+        }
+        private void SetParbutton2_Click(object sender, EventArgs e)
+        {
+            sendGains(PositiondomainUpDown.SelectedItem, PositionP_numericUpDown, PositionI_numericUpDown, PositionD_numericUpDown);
+        }
+        private void btnReadPara_Click(object sender, EventArgs e)
+        {
+            sendFrame(0x0E);        //读取全部参数
+        }
+        private void ReadParbutton2_Click(object sender, EventArgs e)
+        {
+            sendFrame(0x0E);
+        }
+        private void timerPara_Tick(object sender, EventArgs e)
+        {
+            if (!GlobalVariables.isParaBack) return;
+            GlobalVariables.isParaBack = false;
+            foreach (string loop in loopNames)
+                foreach (string term in gainTerms)
+                    Controls.Find(loop + "_" + term + "_label", true)[0].Text = getGain(loop, term).ToString();
+        }
+        private void saveParaBtn_Click(object sender, EventArgs e)
+        {
+            using (SaveFileDialog dialog = new SaveFileDialog { Filter = "XML文件|*.xml" })
+            {
+                if (dialog.ShowDialog() == DialogResult.OK) savePara(dialog.FileName);
+            }
+        }
+        /// <summary>
+        /// Writes every loop's gains as one element with the attributes P, I and D.
+        /// </summary>
+        private void savePara(string fileName)
+        {
+            xmldoc = new XmlDocument();
+            xmldoc.AppendChild(xmldoc.CreateXmlDeclaration("1.0", "utf-8", null));
+            xmldoc.AppendChild(xmldoc.CreateElement("PIDParameters"));
+            foreach (string loop in loopNames)
+            {
+                xmlelem = xmldoc.CreateElement(loop);
+                foreach (string term in gainTerms) xmlelem.SetAttribute(term, getGain(loop, term).ToString("R", CultureInfo.InvariantCulture));
+                xmldoc.DocumentElement.AppendChild(xmlelem);
+            }
+            xmldoc.Save(fileName);
+            toolStripStatusLabel.Text = "参数已保存";
+        }
+        private void loadXMLBtn_Click(object sender, EventArgs e)
+        {
+            using (OpenFileDialog dialog = new OpenFileDialog { Filter = "XML文件|*.xml" })
+            {
+                if (dialog.ShowDialog() == DialogResult.OK && !loadPara(dialog.FileName)) MessageBox.Show("不是有效的参数文件！");
+            }
+        }
+        /// <summary>
+        /// Reads a table written by savePara into GlobalVariables. A file that lacks a loop or a
+        /// number changes nothing and gives false.
+        /// </summary>
+        private bool loadPara(string fileName)
+        {
+            float[] gains = new float[loopNames.Length * gainTerms.Length];
+            xmldoc = new XmlDocument();
+            try
+            {
+                xmldoc.Load(fileName);
+            }
+            catch (XmlException)
+            {
+                return false;
+            }
+            for (int k = 0; k < gains.Length; k++)
+            {
+                xmlelem = xmldoc.DocumentElement[loopNames[k / 3]];
+                if (xmlelem == null || !float.TryParse(xmlelem.GetAttribute(gainTerms[k % 3]), NumberStyles.Float, CultureInfo.InvariantCulture, out gains[k])) return false;
+            }
+            for (int k = 0; k < gains.Length; k++) setGain(loopNames[k / 3], gainTerms[k % 3], gains[k]);
+            GlobalVariables.isParaBack = true;
+            return true;
+        }
+        private void writeAllParaBtn_Click(object sender, EventArgs e)
+        {
+            writeParaIndex = 0;
+            progressBar1.Value = 0;
+            timerWritePara.Start();
+        }
+        /// <summary>
+        /// Writes one loop's gains per tick until all twelve are written.
+        /// </summary>
+        private void timerWritePara_Tick(object sender, EventArgs e)
+        {
+            string loop = loopNames[writeParaIndex];
+            if (!sendFrame((byte)(0x02 + writeParaIndex), getGain(loop, "P"), getGain(loop, "I"), getGain(loop, "D")))
+            {
+                timerWritePara.Stop();
+                return;
+            }
+            writeParaIndex++;
+            progressBar1.Value = progressBar1.Maximum * writeParaIndex / loopNames.Length;
+            if (writeParaIndex == loopNames.Length)
+            {
+                timerWritePara.Stop();
+                toolStripStatusLabel.Text = "参数表已全部写入";
+            }
+        }
+        #endregion
+        #region 手柄与运动测试
+
+        private void SearchJoybtn_Click_1(object sender, EventArgs e)
+        {
+            joystick = new Joystick.Joystick();
+            if (joystick.Find())
+            {
+                JoyStatuslabel.Text = "手柄已连接";
+                timerJoy.Start();
+            }
+            else
+            {
+                timerJoy.Stop();
+                JoyStatuslabel.Text = "未找到手柄";
+            }
+        }
+        /// <summary>
+        /// The sticks' present positions become their offsets.
+        /// </summary>
+        private void btnAdjust_Click_1(object sender, EventArgs e)
+        {
+            if (!timerJoy.Enabled) return;      //未连接手柄
+            joystick.Poll();
+            joyXErro = joystick.X;
+            joyYErro = joystick.Y;
+            joyRxErro = joystick.Rx;
+            joyRyErro = joystick.Ry;
+        }
+        /// <summary>
+        /// Sticks less their offsets, scaled to -1000..1000. B stops, A lands, Y takes off once per
+        /// press and X held for ten ticks arms.
+        /// </summary>
+        private void timerJoy_Tick(object sender, EventArgs e)
+        {
+            joystick.Poll();
+            AcceleratorValue = joyScale(joystick.Y - joyYErro);     //左杆垂直
+            AccYawValue = joyScale(joystick.X - joyXErro);      //左杆水平
+            RubberUDValue = joyScale(joystick.Ry - joyRyErro);      //右杆垂直
+            RubberRLValue = joyScale(joystick.Rx - joyRxErro);      //右杆水平
+            label41.Text = AcceleratorValue.ToString();
+            label40.Text = AccYawValue.ToString();
+            label39.Text = RubberUDValue.ToString();
+            label38.Text = RubberRLValue.ToString();
+            bool a = (joystick.Buttons & JoystickButtons.B1) != 0, b = (joystick.Buttons & JoystickButtons.B2) != 0;
+            bool x = (joystick.Buttons & JoystickButtons.B3) != 0, y = (joystick.Buttons & JoystickButtons.B4) != 0;
+            Landinglabel.BackColor = a ? Color.OrangeRed : Color.Transparent;
+            Stoplabel.BackColor = b ? Color.OrangeRed : Color.Transparent;
+            StartRublabel.BackColor = x ? Color.OrangeRed : Color.Transparent;
+            Launchlabel.BackColor = y ? Color.OrangeRed : Color.Transparent;
+            if (b && GlobalVariables.isPlaneOn) setPlaneOn(false);     //停止
+            if (a && !GlobalVariables.isLanding)      //降落
+            {
+                GlobalVariables.isLanding = true;
+                sendFrame(0x11, 3);
+            }
+            if (y && !Launch)       //起飞，每次按下一次
+            {
+                GlobalVariables.isLanding = false;
+                sendFrame(0x11, 2);
+            }
+            Launch = y;
+            PressX = x ? PressX + 1 : 0;
+            if (PressX == 10) sendFrame(0x11, 4);       //长按X十个周期解锁
+        }
+        private static int joyScale(int offsetValue)
+        {
+            return Math.Max(-1000, Math.Min(1000, offsetValue * 1000 / 32768));
+        }
+        private void btnStart_Click_1(object sender, EventArgs e)
+        {
+            setPlaneOn(!GlobalVariables.isPlaneOn);
+        }
+        /// <summary>
+        /// Starts or stops the aircraft: the flags, the control timer and the state frame.
+        /// </summary>
+        private void setPlaneOn(bool on)
+        {
+            GlobalVariables.isPlaneOn = on;
+            GlobalVariables.isSendCtrlCMD = on;
+            timerControl.Enabled = on;
+            sendFrame(0x11, on ? 1 : 0);
+        }
+        private void timerControl_Tick(object sender, EventArgs e)
+        {
+            if (GlobalVariables.isSendCtrlCMD) sendFrame(0x10, AcceleratorValue, AccYawValue, RubberRLValue, RubberUDValue);
+        }
+        private void chooseTestLoop(RadioButton radioButton, string loop)
+        {
+            if (radioButton.Checked) testLoop = loop;
+        }
+        private void PitchradioButton_CheckedChanged(object sender, EventArgs e)
+        {
+            chooseTestLoop(PitchradioButton, "Pitch");
+        }
+        private void RollradioButton_CheckedChanged(object sender, EventArgs e)
+        {
+            chooseTestLoop(RollradioButton, "Roll");
+        }
+        private void radioButton1_CheckedChanged(object sender, EventArgs e)
+        {
+            chooseTestLoop(YawradioButton, "Yaw");
+        }
+        private void RatePradioButton_CheckedChanged(object sender, EventArgs e)
+        {
+            chooseTestLoop(RatePradioButton, "ratePitch");
+        }
+        private void RateRradioButton_CheckedChanged(object sender, EventArgs e)
+        {
+            chooseTestLoop(RateRradioButton, "rateRoll");
+        }
+        private void radioButton2_CheckedChanged(object sender, EventArgs e)
+        {
+            chooseTestLoop(RateYradioButton, "rateYaw");
+        }
+        private void radioButton1_CheckedChanged_1(object sender, EventArgs e)
+        {
+            chooseTestLoop(AccHradioButton, "accHeight");
+        }
+        private void HeightradioButton_CheckedChanged(object sender, EventArgs e)
+        {
+            chooseTestLoop(HeightradioButton, "Height");
+        }
+        private void trackBar2_Scroll(object sender, EventArgs e)
+        {
+            trackBarValueLabel.Text = "Value:" + trackBar2.Value;
+        }
+        /// <summary>
+        /// Sends the experiment target for the loop under test and keeps it for the chart.
+        /// </summary>
+        private void trackBar2_MouseUp(object sender, MouseEventArgs e)
+        {
+            int index = Array.IndexOf(loopNames, testLoop);
+            if (index < 0)
+            {
+                toolStripStatusLabel.Text = "请先选择实验对象";
+                return;
+            }
+            float value = trackBar2.Value;
+            sendFrame(0x12, 0x02 + index, value);
+            switch (testLoop)
+            {
+                case "Pitch": GlobalVariables.TargetPitch = value; break;
+                case "Roll": GlobalVariables.TargetRoll = value; break;
+                case "ratePitch": GlobalVariables.TargetGyroX = value; break;
+                case "rateRoll": GlobalVariables.TargetGyroY = value; break;
+                case "Height": GlobalVariables.targetHeight = value; break;
+            }
+        }
+        #endregion
+        #region 校准与设置
+
+        private void checkBoxClearErro_CheckedChanged(object sender, EventArgs e)
+        {
+            GlobalVariables.isClearBias = checkBoxClearErro.Checked;
+            btnClearErro.Visible = checkBoxClearErro.Checked;
+        }
+        private void btnClearErro_Click(object sender, EventArgs e)
+        {
+            GlobalVariables.BiasPitch = GlobalVariables.RTPitch;        //当前姿态作为水平零度
+            GlobalVariables.BiasRoll = GlobalVariables.RTRoll;
+            sendFrame(0x14, GlobalVariables.BiasPitch, GlobalVariables.BiasRoll);
+        }
+        private void GyroOffsetButton_Click(object sender, EventArgs e)
+        {
+            sendFrame(0x13);
+        }
+        private void SixAxis_radioButton_CheckedChanged_1(object sender, EventArgs e)
+        {
+            if (SixAxis_radioButton.Checked) sendFrame(0x15, 6);
+        }
+        private void NineAxis_radioButton_CheckedChanged_1(object sender, EventArgs e)
+        {
+            if (NineAxis_radioButton.Checked) sendFrame(0x15, 9);
+        }
+        /// <summary>
+        /// Starts a magnetometer calibration from the present reading, or ends it and sends the
+        /// limits that timerRTInfo_Tick widened meanwhile.
+        /// </summary>
+        private void magCorrctBtn_Click_1(object sender, EventArgs e)
+        {
+            magCorrecting = !magCorrecting;
+            if (magCorrecting)
+            {
+                GlobalVariables.MagX_Min = GlobalVariables.MagX_Max = (short)GlobalVariables.MagX;
+                GlobalVariables.MagY_Min = GlobalVariables.MagY_Max = (short)GlobalVariables.MagY;
+                GlobalVariables.MagZ_Min = GlobalVariables.MagZ_Max = (short)GlobalVariables.MagZ;
+                magCorrctBtn.Text = "再次点击结束标定";
+            }
+            else
+            {
+                sendFrame(0x16, GlobalVariables.MagX_Min, GlobalVariables.MagX_Max, GlobalVariables.MagY_Min,
+                    GlobalVariables.MagY_Max, GlobalVariables.MagZ_Min, GlobalVariables.MagZ_Max);
+                magCorrctBtn.Text = "磁力计标定";
+            }
+        }
+        private void RemoteSettingButton_Click(object sender, EventArgs e)
+        {
+            GlobalVariables.remoteSetting = !GlobalVariables.remoteSetting;
+            RemoteSettingButton.Text = GlobalVariables.remoteSetting ? "结束校准" : "遥控器校准";
+        }
+        private void RemoteSettings_Click(object sender, EventArgs e)
+        {
+            showRemote();
+        }
+        private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            // 打开文字中括号内的网址
+            int start = linkLabel1.Text.IndexOf('（') + 1;
+            string address = "http://" + linkLabel1.Text.Substring(start, linkLabel1.Text.IndexOf('）') - start);
+            try
+            {
+                System.Diagnostics.Process.Start(address);
+            }
+            catch (Exception)
+            {
+                MessageBox.Show("无法打开浏览器，请访问：" + address);
+            }
+        }
         #endregion
 
         #region 字段
@@ -402,6 +1082,20 @@ namespace AvionicsInstrumentControlDemo
         /// thread.
         /// </summary>
         private DataDeal dataDeal;
+        private System.IO.Ports.SerialPort sPort;
+        /// <summary>
+        /// The serial receive loop runs while isPortAlive; the charts grow while isChartAlive.
+        /// </summary>
+        private bool isPortAlive;
+        private bool isNetConnected;
+        private bool isChartAlive;
+        /// <summary>
+        /// Points kept in each series of the overview.
+        /// </summary>
+        private int wholeChartMaxLength = 1000;
+        private int writeParaIndex;
+        private string testLoop;
+        private bool magCorrecting;
         private Point centerPoint;
         private Socket server;
         private Socket client;
