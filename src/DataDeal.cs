@@ -619,7 +619,7 @@ namespace AvionicsInstrumentControlDemo
         {//设置1定时器时间触发的函数，数据队列中有数据时触发
             // This runs on a thread-pool thread from the System.Timers.Timer, so it can overlap
             // the serial and TCP handlers that write the same GlobalVariables fields.
-            if (GlobalVariables.dataQueue != null && GlobalVariables.dataQueue.Count > 1)
+            if (GlobalVariables.dataQueue != null && GlobalVariables.dataQueue.Count > 0)
             {
                 byte[] temp = GlobalVariables.dataQueue.Dequeue();
                 dealRTInfo(temp);
