@@ -185,10 +185,20 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public event EventHandler<CursorEventArgs> CursorPositionChanged;
 
         private ChartArea selecting;
+        // Points are plain lists that tell no one when they change, so the chart repaints itself.
+        private readonly Timer repaint = new Timer { Interval = 100 };
 
         public Chart()
         {
             SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.UserPaint, true);
+            repaint.Tick += (sender, e) => Invalidate();
+            repaint.Start();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) repaint.Dispose();
+            base.Dispose(disposing);
         }
 
         public void BeginInit() { }
