@@ -577,7 +577,7 @@ namespace AvionicsInstrumentControlDemo
             catch (SocketException) { }
             catch (ObjectDisposedException) { }
             isNetConnected = false;
-            isChartAlive = false;
+            isChartAlive = isPortAlive;
             showNetInfo("飞控已断开");
         }
         private void showNetInfo(string info)
@@ -639,6 +639,7 @@ namespace AvionicsInstrumentControlDemo
         /// </summary>
         private const string UnityObject = "Plane";
         private const string UnityMethod = "SetAttitude";
+        private const string WarningText = "飞控报警！";
 
         private void timerRTInfo_Tick(object sender, EventArgs e)
         {
@@ -667,7 +668,8 @@ namespace AvionicsInstrumentControlDemo
                 widenMag(ref GlobalVariables.MagZ_Min, ref GlobalVariables.MagZ_Max, GlobalVariables.MagZ, minMagZLabel, maxMagZLabel, "Z");
             }
             showRemote();
-            if (GlobalVariables.isWarning) toolStripStatusLabel.Text = "飞控报警！";
+            if (GlobalVariables.isWarning) toolStripStatusLabel.Text = WarningText;
+            else if (toolStripStatusLabel.Text == WarningText) toolStripStatusLabel.Text = "提示信息";
             toolStripStatusLabel.ForeColor = GlobalVariables.isWarning ? Color.Red : Color.White;
         }
         private static void widenMag(ref short min, ref short max, float reading, Label minLabel, Label maxLabel, string axis)
@@ -1068,7 +1070,7 @@ namespace AvionicsInstrumentControlDemo
             {
                 System.Diagnostics.Process.Start(address);
             }
-            catch (Exception)
+            catch (System.ComponentModel.Win32Exception)
             {
                 MessageBox.Show("无法打开浏览器，请访问：" + address);
             }

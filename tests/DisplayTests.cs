@@ -47,6 +47,9 @@ namespace GroundStation.Tests
                 Assert.Equal("X: 2.5", station.Control<Label>("PositionX_valuelabel").Text);
                 Assert.Contains("150.00", station.Control<RichTextBox>("richboxRTInfo").Text);
                 Assert.Equal("飞控报警！", station.Control<ToolStripStatusLabel>("toolStripStatusLabel").Text);
+                GlobalVariables.isWarning = false;
+                station.Click("timerRTInfo_Tick");
+                Assert.Equal("提示信息", station.Control<ToolStripStatusLabel>("toolStripStatusLabel").Text);
                 object horizon = station.Get<object>("eulerInstrument"), altimeter = station.Get<object>("heightInstrument");
                 Assert.Equal(10.0, Station.Private<double>(horizon, "pitch"));
                 Assert.Equal(-20.0, Station.Private<double>(horizon, "roll"));
