@@ -13,17 +13,17 @@ namespace GroundStation.Tests
             {
                 GlobalVariables.MagX = 10; GlobalVariables.MagY = -5; GlobalVariables.MagZ = 3;
                 station.Click("magCorrctBtn_Click_1");
-                Assert.Equal("再次点击结束标定", station.Control<Button>("magCorrctBtn").Text);
+                Assert.Equal("再次点击结束标定", station.Get<Button>("magCorrctBtn").Text);
                 GlobalVariables.MagX = 50; GlobalVariables.MagY = -40;
                 station.Click("timerRTInfo_Tick");
                 GlobalVariables.MagX = -20;
                 station.Click("timerRTInfo_Tick");
-                Assert.Equal("X_Min:-20", station.Control<Label>("minMagXLabel").Text);
-                Assert.Equal("X_Max:50", station.Control<Label>("maxMagXLabel").Text);
+                Assert.Equal("X_Min:-20", station.Get<Label>("minMagXLabel").Text);
+                Assert.Equal("X_Max:50", station.Get<Label>("maxMagXLabel").Text);
 
                 station.Click("magCorrctBtn_Click_1");
                 Assert.Equal(new[] { -20f, 50f, -40f, -5f, 3f, 3f }, station.ReadFrame(0x16, 6));
-                Assert.Equal("磁力计标定", station.Control<Button>("magCorrctBtn").Text);
+                Assert.Equal("磁力计标定", station.Get<Button>("magCorrctBtn").Text);
                 GlobalVariables.MagX = 500;
                 station.Click("timerRTInfo_Tick");
                 Assert.Equal(50, GlobalVariables.MagX_Max);
@@ -42,17 +42,17 @@ namespace GroundStation.Tests
                 GlobalVariables.CH1 = 1250;
                 station.Click("timerRTInfo_Tick");
                 Assert.Equal(new[] { 1000, 1500 }, new[] { GlobalVariables.CH1Min, GlobalVariables.CH1Max });
-                Assert.Equal(100, station.Control<ProgressBar>("PitchProgressBar").Value);
-                Assert.Equal("1250", station.Control<Label>("CH1_label").Text);
-                Assert.Equal(0, station.Control<ProgressBar>("RollProgressBar").Value);
+                Assert.Equal(100, station.Get<ProgressBar>("PitchProgressBar").Value);
+                Assert.Equal("1250", station.Get<Label>("CH1_label").Text);
+                Assert.Equal(0, station.Get<ProgressBar>("RollProgressBar").Value);
 
                 station.Click("RemoteSettingButton_Click");
                 GlobalVariables.CH1 = 2000;
                 GlobalVariables.CH4 = 1200;
                 station.Click("RemoteSettings_Click");
                 Assert.Equal(1500, GlobalVariables.CH1Max);
-                Assert.Equal(200, station.Control<ProgressBar>("PitchProgressBar").Value);
-                Assert.Equal("1200", station.Control<Label>("CH4_label").Text);
+                Assert.Equal(200, station.Get<ProgressBar>("PitchProgressBar").Value);
+                Assert.Equal("1200", station.Get<Label>("CH4_label").Text);
             }
         }
 
@@ -61,9 +61,9 @@ namespace GroundStation.Tests
         {
             using (Station station = new Station().ConnectAircraft())
             {
-                Assert.False(station.Control<Button>("btnClearErro").Visible);
-                station.Control<CheckBox>("checkBoxClearErro").Checked = true;
-                Assert.True(station.Control<Button>("btnClearErro").Visible);
+                Assert.False(station.Get<Button>("btnClearErro").Visible);
+                station.Get<CheckBox>("checkBoxClearErro").Checked = true;
+                Assert.True(station.Get<Button>("btnClearErro").Visible);
                 Assert.True(GlobalVariables.isClearBias);
                 GlobalVariables.RTPitch = 3f;
                 GlobalVariables.RTRoll = -4f;
@@ -74,9 +74,9 @@ namespace GroundStation.Tests
                 station.Click("GyroOffsetButton_Click");
                 station.ReadFrame(0x13, 0);
 
-                station.Control<RadioButton>("NineAxis_radioButton").Checked = true;
+                station.Get<RadioButton>("NineAxis_radioButton").Checked = true;
                 Assert.Equal(new[] { 9f }, station.ReadFrame(0x15, 1));
-                station.Control<RadioButton>("SixAxis_radioButton").Checked = true;
+                station.Get<RadioButton>("SixAxis_radioButton").Checked = true;
                 Assert.Equal(new[] { 6f }, station.ReadFrame(0x15, 1));
                 Assert.True(station.NothingSent());
             }

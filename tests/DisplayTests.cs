@@ -13,11 +13,11 @@ namespace GroundStation.Tests
         public void StartsWithSeededChartsAndClosesCleanly()
         {
             Station station = new Station();
-            Chart chart = station.Control<Chart>("Euler_chart");
+            Chart chart = station.Get<Chart>("Euler_chart");
             Assert.Equal(2, chart.ChartAreas.Count);
             Assert.Equal(16, chart.Series.Count);
             Assert.Single(chart.Series[3].Points);
-            Assert.Single(station.Control<Chart>("Position_Chart").Series[0].Points);
+            Assert.Single(station.Get<Chart>("Position_Chart").Series[0].Points);
             Assert.Equal(0.6, chart.ChartAreas[1].AxisX.Interval, 6);
 
             station.Click("btnStartServer_Click");
@@ -41,15 +41,15 @@ namespace GroundStation.Tests
                 GlobalVariables.isWarning = true;
                 station.Click("timerRTInfo_Tick");
 
-                Assert.Equal(11, station.Control<ProgressBar>("BatteryBar").Value);
-                Assert.Equal("11.60V", station.Control<Label>("Battery_label").Text);
-                Assert.Equal("1.25", station.Control<Label>("GyroY_label").Text);
-                Assert.Equal("X: 2.5", station.Control<Label>("PositionX_valuelabel").Text);
-                Assert.Contains("150.00", station.Control<RichTextBox>("richboxRTInfo").Text);
-                Assert.Equal("飞控报警！", station.Control<ToolStripStatusLabel>("toolStripStatusLabel").Text);
+                Assert.Equal(11, station.Get<ProgressBar>("BatteryBar").Value);
+                Assert.Equal("11.60V", station.Get<Label>("Battery_label").Text);
+                Assert.Equal("1.25", station.Get<Label>("GyroY_label").Text);
+                Assert.Equal("X: 2.5", station.Get<Label>("PositionX_valuelabel").Text);
+                Assert.Contains("150.00", station.Get<RichTextBox>("richboxRTInfo").Text);
+                Assert.Equal("飞控报警！", station.Get<ToolStripStatusLabel>("toolStripStatusLabel").Text);
                 GlobalVariables.isWarning = false;
                 station.Click("timerRTInfo_Tick");
-                Assert.Equal("提示信息", station.Control<ToolStripStatusLabel>("toolStripStatusLabel").Text);
+                Assert.Equal("提示信息", station.Get<ToolStripStatusLabel>("toolStripStatusLabel").Text);
                 object horizon = station.Get<object>("eulerInstrument"), altimeter = station.Get<object>("heightInstrument");
                 Assert.Equal(10.0, Station.Private<double>(horizon, "pitch"));
                 Assert.Equal(-20.0, Station.Private<double>(horizon, "roll"));
@@ -65,11 +65,11 @@ namespace GroundStation.Tests
         {
             using (Station station = new Station())
             {
-                Chart chart = station.Control<Chart>("Euler_chart");
+                Chart chart = station.Get<Chart>("Euler_chart");
                 station.Click("btnClearData_Click");
                 Assert.Empty(chart.Series[2].Points);
-                station.Control<CheckBox>("Roll_checkBox").Checked = false;
-                station.Control<ComboBox>("Target_comboBox").SelectedIndex = 2;
+                station.Get<CheckBox>("Roll_checkBox").Checked = false;
+                station.Get<ComboBox>("Target_comboBox").SelectedIndex = 2;
                 GlobalVariables.RTPitch = 12f;
                 GlobalVariables.TargetGyroX = 33f;
                 GlobalVariables.PositionY = 4f;
@@ -84,13 +84,13 @@ namespace GroundStation.Tests
                 Assert.Single(chart.Series[11].Points);
                 Assert.Empty(chart.Series[6].Points);
                 Assert.Empty(chart.Series[7].Points);
-                Assert.Equal(4.0, station.Control<Chart>("Position_Chart").Series[0].Points[0].YValue);
+                Assert.Equal(4.0, station.Get<Chart>("Position_Chart").Series[0].Points[0].YValue);
 
                 station.Set("wholeChartMaxLength", 3);
                 for (int i = 0; i < 5; i++) station.Click("timerChart1_Tick");
                 Assert.Equal(3, chart.Series[2].Points.Count);
 
-                station.Control<CheckBox>("paulsChart_Checked").Checked = true;
+                station.Get<CheckBox>("paulsChart_Checked").Checked = true;
                 station.Click("timerChart1_Tick");
                 Assert.Equal(3, chart.Series[2].Points.Count);
             }
@@ -101,7 +101,7 @@ namespace GroundStation.Tests
         {
             using (Station station = new Station())
             {
-                Chart chart = station.Control<Chart>("Euler_chart");
+                Chart chart = station.Get<Chart>("Euler_chart");
                 chart.ChartAreas[0].CursorX.SelectionStart = 100;
                 chart.ChartAreas[0].CursorX.SelectionEnd = 600;
                 station.Call("Euler_chart_CursorPositionChanged", chart, new CursorEventArgs(chart.ChartAreas[0], chart.ChartAreas[0].AxisX));
@@ -120,14 +120,14 @@ namespace GroundStation.Tests
         {
             using (Station station = new Station())
             {
-                Axis x = station.Control<Chart>("Position_Chart").ChartAreas[0].AxisX;
-                station.Control<TextBox>("CenterX_textBox").Text = "2";
-                station.Control<TextBox>("SetX_TextBox").Text = "10";
+                Axis x = station.Get<Chart>("Position_Chart").ChartAreas[0].AxisX;
+                station.Get<TextBox>("CenterX_textBox").Text = "2";
+                station.Get<TextBox>("SetX_TextBox").Text = "10";
                 station.Click("SetAeraButton_Click");
                 Assert.Equal(new[] { 2.0, 12.0 }, new[] { x.ScaleView.ViewMinimum, x.ScaleView.ViewMaximum });
 
-                station.Control<TextBox>("SetY_TextBox").Text = "wide";
-                station.Control<TextBox>("CenterX_textBox").Text = "5";
+                station.Get<TextBox>("SetY_TextBox").Text = "wide";
+                station.Get<TextBox>("CenterX_textBox").Text = "5";
                 Assert.Equal(1, station.DismissDialogs(() => station.Click("SetAeraButton_Click")));
                 Assert.Equal(new[] { 2.0, 12.0 }, new[] { x.ScaleView.ViewMinimum, x.ScaleView.ViewMaximum });
             }

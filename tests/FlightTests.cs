@@ -39,19 +39,19 @@ namespace GroundStation.Tests
             using (Station station = new Station().ConnectAircraft())
             {
                 station.Click("SearchJoybtn_Click_1");
-                Assert.Equal("手柄已连接", station.Control<Label>("JoyStatuslabel").Text);
+                Assert.Equal("手柄已连接", station.Get<Label>("JoyStatuslabel").Text);
                 Joystick.Joystick pad = station.Get<Joystick.Joystick>("joystick");
                 using (FileStream js = new FileStream(Path.Combine(dir, "js0"), FileMode.Open, FileAccess.Write, FileShare.ReadWrite))
                 {
                     Axes(js, 1000, 2000, 3000, 4000);
                     Station.WaitFor(() => { pad.Poll(); return pad.Ry == 4000 + 32768; });
                     station.Click("btnAdjust_Click_1");
-                    station.Control<Timer>("timerJoy").Stop();
+                    station.Get<Timer>("timerJoy").Stop();
                     Axes(js, 1000 + 16384, 2000 - 8192, 3000 + 29767, 4000 - 3277);
                     Station.WaitFor(() => { pad.Poll(); return pad.Ry == 723 + 32768; });
                     station.Click("timerJoy_Tick");
                     Assert.Equal(new[] { "-250", "500", "-100", "908" },
-                        new[] { "label41", "label40", "label39", "label38" }.Select(l => station.Control<Label>(l).Text));
+                        new[] { "label41", "label40", "label39", "label38" }.Select(l => station.Get<Label>(l).Text));
 
                     GlobalVariables.isPlaneOn = true;
                     Event(js, 1, 1, 1);
@@ -87,7 +87,7 @@ namespace GroundStation.Tests
             {
                 station.Click("btnStart_Click_1");
                 Assert.True(GlobalVariables.isPlaneOn && GlobalVariables.isSendCtrlCMD);
-                Assert.True(station.Control<Timer>("timerControl").Enabled);
+                Assert.True(station.Get<Timer>("timerControl").Enabled);
                 Assert.Equal(new[] { 1f }, station.ReadFrame(0x11, 1));
 
                 station.Set("AcceleratorValue", 300);
@@ -99,7 +99,7 @@ namespace GroundStation.Tests
 
                 station.Click("btnStart_Click_1");
                 Assert.False(GlobalVariables.isPlaneOn || GlobalVariables.isSendCtrlCMD);
-                Assert.False(station.Control<Timer>("timerControl").Enabled);
+                Assert.False(station.Get<Timer>("timerControl").Enabled);
                 Assert.Equal(new[] { 0f }, station.ReadFrame(0x11, 1));
             }
         }
@@ -109,21 +109,21 @@ namespace GroundStation.Tests
         {
             using (Station station = new Station().ConnectAircraft())
             {
-                TrackBar slider = station.Control<TrackBar>("trackBar2");
+                TrackBar slider = station.Get<TrackBar>("trackBar2");
                 MouseEventArgs up = new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0);
                 slider.Value = 7;
                 station.Call("trackBar2_MouseUp", slider, up);
-                Assert.Equal("请先选择实验对象", station.Control<ToolStripStatusLabel>("toolStripStatusLabel").Text);
+                Assert.Equal("请先选择实验对象", station.Get<ToolStripStatusLabel>("toolStripStatusLabel").Text);
                 Assert.True(station.NothingSent());
 
                 station.Click("trackBar2_Scroll");
-                Assert.Equal("Value:7", station.Control<Label>("trackBarValueLabel").Text);
-                station.Control<RadioButton>("PitchradioButton").Checked = true;
+                Assert.Equal("Value:7", station.Get<Label>("trackBarValueLabel").Text);
+                station.Get<RadioButton>("PitchradioButton").Checked = true;
                 station.Call("trackBar2_MouseUp", slider, up);
                 Assert.Equal(new[] { 2f, 7f }, station.ReadFrame(0x12, 2));
                 Assert.Equal(7f, GlobalVariables.TargetPitch);
 
-                station.Control<RadioButton>("RatePradioButton").Checked = true;
+                station.Get<RadioButton>("RatePradioButton").Checked = true;
                 slider.Value = -3;
                 station.Call("trackBar2_MouseUp", slider, up);
                 Assert.Equal(new[] { 4f, -3f }, station.ReadFrame(0x12, 2));

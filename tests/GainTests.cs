@@ -19,22 +19,22 @@ namespace GroundStation.Tests
         {
             using (Station station = new Station().ConnectAircraft())
             {
-                DomainUpDown loops = station.Control<DomainUpDown>("domainPID");
+                DomainUpDown loops = station.Get<DomainUpDown>("domainPID");
                 station.Click("btnSetPID_Click");
-                Assert.Equal("请先选择控制对象", station.Control<ToolStripStatusLabel>("toolStripStatusLabel").Text);
+                Assert.Equal("请先选择控制对象", station.Get<ToolStripStatusLabel>("toolStripStatusLabel").Text);
                 Assert.True(station.NothingSent());
 
                 GlobalVariables.rateRoll_IPara = 0.25f;
                 loops.SelectedIndex = loops.Items.IndexOf("rateRoll");
-                Assert.Equal(0.25m, station.Control<NumericUpDown>("I_numericUpDown").Value);
-                station.Control<NumericUpDown>("P_numericUpDown").Value = 1.5m;
-                station.Control<NumericUpDown>("D_numericUpDown").Value = 0.125m;
+                Assert.Equal(0.25m, station.Get<NumericUpDown>("I_numericUpDown").Value);
+                station.Get<NumericUpDown>("P_numericUpDown").Value = 1.5m;
+                station.Get<NumericUpDown>("D_numericUpDown").Value = 0.125m;
                 station.Click("btnSetPID_Click");
                 Assert.Equal(new[] { 1.5f, 0.25f, 0.125f }, station.ReadFrame(0x05, 3));
 
-                DomainUpDown positionLoops = station.Control<DomainUpDown>("PositiondomainUpDown");
+                DomainUpDown positionLoops = station.Get<DomainUpDown>("PositiondomainUpDown");
                 positionLoops.SelectedIndex = positionLoops.Items.IndexOf("SpeedX");
-                station.Control<NumericUpDown>("PositionP_numericUpDown").Value = 3m;
+                station.Get<NumericUpDown>("PositionP_numericUpDown").Value = 3m;
                 station.Click("SetParbutton2_Click");
                 Assert.Equal(new[] { 3f, 0f, 0f }, station.ReadFrame(0x0C, 3));
 
@@ -42,8 +42,8 @@ namespace GroundStation.Tests
                 station.ReadFrame(0x0E, 0);
                 byte[] block = Station.Frame(0x02, 160, Enumerable.Range(1, 24).Select(i => i / 4f).ToArray());
                 station.Aircraft.GetStream().Write(block, 0, block.Length);
-                Station.WaitFor(() => station.Control<Label>("Pitch_P_label").Text == "0.25");
-                Assert.Equal("4.5", station.Control<Label>("rateRoll_D_label").Text);
+                Station.WaitFor(() => station.Get<Label>("Pitch_P_label").Text == "0.25");
+                Assert.Equal("4.5", station.Get<Label>("rateRoll_D_label").Text);
                 Assert.False(GlobalVariables.isParaBack);
             }
         }
@@ -91,9 +91,9 @@ namespace GroundStation.Tests
                     if (type == 0x06) Assert.Equal(6f, values[0]);
                     if (type == 0x0D) Assert.Equal(13f, values[2]);
                 }
-                Assert.Equal(90, station.Control<ProgressBar>("progressBar1").Value);
-                Assert.False(station.Control<Timer>("timerWritePara").Enabled);
-                Assert.Equal("参数表已全部写入", station.Control<ToolStripStatusLabel>("toolStripStatusLabel").Text);
+                Assert.Equal(90, station.Get<ProgressBar>("progressBar1").Value);
+                Assert.False(station.Get<Timer>("timerWritePara").Enabled);
+                Assert.Equal("参数表已全部写入", station.Get<ToolStripStatusLabel>("toolStripStatusLabel").Text);
             }
         }
     }

@@ -100,7 +100,7 @@ namespace GroundStation.Tests
         {
             using (Station station = new Station().ConnectAircraft())
             {
-                Assert.Contains("6000", station.Control<RichTextBox>("richNetInfo").Text);
+                Assert.Contains("6000", station.Get<RichTextBox>("richNetInfo").Text);
                 byte[] frame = Station.Frame(0x01, 48, 5f, 6f, 7f, 8f, 12f);
                 station.Aircraft.GetStream().Write(frame, 0, frame.Length);
                 Station.WaitFor(() => GlobalVariables.RTYaw == 7f);
@@ -124,7 +124,7 @@ namespace GroundStation.Tests
             using (Station station = new Station())
             {
                 station.Click("GyroOffsetButton_Click");
-                Assert.Equal("未连接飞控，指令未发送", station.Control<ToolStripStatusLabel>("toolStripStatusLabel").Text);
+                Assert.Equal("未连接飞控，指令未发送", station.Get<ToolStripStatusLabel>("toolStripStatusLabel").Text);
             }
         }
 
@@ -141,7 +141,7 @@ namespace GroundStation.Tests
                 try
                 {
                     Station.WaitFor(() => File.Exists(station) && File.Exists(aircraft));
-                    ComboBox names = s.Control<ComboBox>("serialPortNameBox");
+                    ComboBox names = s.Get<ComboBox>("serialPortNameBox");
                     names.Items.Add(station);
                     names.SelectedItem = station;
                     Assert.Equal(0, s.DismissDialogs(() => s.Click("openPortBtn_Click")));

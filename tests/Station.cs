@@ -41,7 +41,7 @@ namespace GroundStation.Tests
             Aircraft = new TcpClient("127.0.0.1", 6000);
             Aircraft.GetStream().ReadTimeout = 3000;
             WaitFor(() => Get<bool>("isNetConnected"));
-            Control<RadioButton>("radioWiFi").Checked = true;
+            Get<RadioButton>("radioWiFi").Checked = true;
             return this;
         }
 
@@ -63,11 +63,6 @@ namespace GroundStation.Tests
         public void Set(string field, object value)
         {
             typeof(Form1).GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(Form, value);
-        }
-
-        public T Control<T>(string name)
-        {
-            return Get<T>(name);
         }
 
         public static T Private<T>(object owner, string field)
