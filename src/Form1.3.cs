@@ -41,6 +41,7 @@ namespace AvionicsInstrumentControlDemo
                 m = new SolidBrush(Color.Coral);
 
                 e.Graphics.FillRectangle(m, 2, 2, re.Width, re.Height);
+                m.Dispose();
             }
         }
         #endregion

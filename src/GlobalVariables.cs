@@ -153,7 +153,7 @@ namespace AvionicsInstrumentControlDemo
             S = 4,
             A = 2,
             D = 1,
-            None = 4
+            None = 0
         }
     }
 

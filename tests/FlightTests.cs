@@ -130,5 +130,12 @@ namespace GroundStation.Tests
                 Assert.Equal(-3f, GlobalVariables.TargetGyroX);
             }
         }
+
+        [Fact]
+        public void NoKeyHeldIsNotTheSKey()
+        {
+            Assert.False(GlobalVariables.KeyCode.None.HasFlag(GlobalVariables.KeyCode.S));
+            Assert.NotEqual(GlobalVariables.KeyCode.S, GlobalVariables.KeyCode.None);
+        }
     }
 }
