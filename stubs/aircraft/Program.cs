@@ -16,6 +16,9 @@ static class Aircraft
     static readonly string[] Loops = { "Pitch", "Roll", "ratePitch", "rateRoll", "Yaw", "rateYaw", "Height", "accHeight", "PositionX", "PositionY", "SpeedX", "SpeedY" };
     // The loops in the order of the 160-byte TCP block, as indexes into Loops.
     static readonly int[] TcpBlockOrder = { 0, 1, 4, 6, 2, 3, 5, 7 };
+    // The serial sensor commands and their frame types.
+    static readonly string[] SensorCommands = { "attitude", "gyro", "acc", "mag" };
+    static readonly byte[] SensorTypes = { 0x00, 0x20, 0x21, 0x22 };
     static readonly float[,] Gains = new float[12, 3];
     static Stream link;
     static bool overTcp;
@@ -62,6 +65,7 @@ static class Aircraft
     {
         if (words.Length == 0) return;
         float[] v = Array.ConvertAll(words, w => w == words[0] ? 0 : float.Parse(w, CultureInfo.InvariantCulture));
+        int sensor = Array.IndexOf(SensorCommands, words[0]);
         byte[] frame;
         if (overTcp && words[0] == "attitude" && words.Length == 6)
         {
@@ -74,10 +78,9 @@ static class Aircraft
             frame = SerialFrame(0x01, v[1], v[2], v[3]);
             frame[15] = (byte)v[4];
         }
-        else if (!overTcp && words.Length == 4 && Array.IndexOf(new[] { "attitude", "gyro", "acc", "mag" }, words[0]) >= 0)
+        else if (!overTcp && words.Length == 4 && sensor >= 0)
         {
-            byte[] types = { 0x00, 0x20, 0x21, 0x22 };
-            frame = SerialFrame(types[Array.IndexOf(new[] { "attitude", "gyro", "acc", "mag" }, words[0])], v[1], v[2], v[3]);
+            frame = SerialFrame(SensorTypes[sensor], v[1], v[2], v[3]);
         }
         else if (!overTcp && words[0] == "warning")
         {
@@ -97,6 +100,8 @@ static class Aircraft
     static byte[] SerialFrame(byte type, float a, float b, float c)
     {
         byte[] frame = new byte[16];
+        frame[0] = 0x55;
+        frame[1] = 0xAA;
         frame[2] = type;
         PutFloat(frame, 3, a);
         PutFloat(frame, 7, b);
@@ -219,10 +224,7 @@ static class Aircraft
         }
         for (int k = 0; k < Loops.Length; k++)
         {
-            byte[] frame = SerialFrame((byte)(0x02 + k), Gains[k, 0], Gains[k, 1], Gains[k, 2]);
-            frame[0] = 0x55;
-            frame[1] = 0xAA;
-            Send(frame);
+            Send(SerialFrame((byte)(0x02 + k), Gains[k, 0], Gains[k, 1], Gains[k, 2]));
         }
         Console.WriteLine("-> sent the gains of all twelve loops");
     }
