@@ -38,7 +38,6 @@ namespace AvionicsInstrumentControlDemo
         public void serialPortDataDeal(byte byteRec)
         {
             byte[] temp = new byte[4];
-            byte[] result = new byte[2];
             // While idle, a byte other than 0x55 falls through every branch below, because a reset
             // buffer holds 0 at index 0. Such a byte is simply discarded.
             if (byteRec == 0x55 && cntRx == 0)
@@ -633,7 +632,6 @@ namespace AvionicsInstrumentControlDemo
             if (byteRec[0] == 0x55 && byteRec[1] == 0xAA)
             {
                 byte[] temp = new byte[4];
-                byte[] result = new byte[2];
                 // Layout of type 0x01 over TCP: floats at 3 (pitch), 7 (roll), 11 (yaw), 15
                 // (height) and 19 (battery voltage). Bytes 23 to 47 are not read.
                 if (byteRec[2] == 0x01)
